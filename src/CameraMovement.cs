@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public partial class CameraMovement : MonoBehaviour
+{
+	void LateUpdate()
+	{
+		MoveCamera();
+	}
+
+	private void MoveCamera()
+	{
+		var cameraPosition = new Vector3(Mathf.Clamp(player.position.x, cameraMinBoundary.x, cameraMaxBoundary.x),
+			Mathf.Clamp(player.position.y, cameraMinBoundary.y, cameraMaxBoundary.y),
+			Mathf.Clamp(transform.position.z, cameraMinBoundary.z, cameraMaxBoundary.z));
+		transform.position = cameraPosition;
+	}
+}
