@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class CameraMovement : MonoBehaviour
 {
+	public Transform player;
+	public Vector3 cameraMinBoundary;
+	public Vector3 cameraMaxBoundary;
+
 	void LateUpdate()
 	{
 		MoveCamera();

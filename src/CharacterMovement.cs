@@ -3,6 +3,9 @@ using UnityEngine;
 public partial class CharacterMovement : MonoBehaviour
 {
 	public float moveSpeed = 0.8f;
+	public Transform movePoint;
+	public LayerMask stoppingMovement;
+	private float x, y;
 
 	void Start()
 	{
