@@ -30,7 +30,7 @@ public partial class CharacterMovement : MonoBehaviour
 			{
 				ChangeCharacterSpriteDirection(x);
 				destination += new Vector3(x * 0.16f, 0, 0);
-				if (!CanMove(destination))
+				if (!IsBlocked(destination))
 				{
 					movePoint.position = destination;
 				}
@@ -38,7 +38,7 @@ public partial class CharacterMovement : MonoBehaviour
 			else if (Mathf.Abs(y) == 1)
 			{
 				destination += new Vector3(0, y * 0.16f, 0);
-				if (!CanMove(destination))
+				if (!IsBlocked(destination))
 				{
 					movePoint.position = destination;
 				}
@@ -46,7 +46,7 @@ public partial class CharacterMovement : MonoBehaviour
 		}
 	}
 
-	public bool CanMove(Vector3 destination)
+	public bool IsBlocked(Vector3 destination)
 	{
 		return Physics2D.OverlapCircle(destination, 0f, stoppingMovement);
 	}
