@@ -51,9 +51,9 @@ public partial class CharacterMovement : MonoBehaviour
 		return Physics2D.OverlapCircle(destination, 0f, stoppingMovement);
 	}
 
-	private void ChangeCharacterSpriteDirection(float xCoord)
+	private void ChangeCharacterSpriteDirection(float xDirection)
 	{
-		if (xCoord < 0)
+		if (xDirection < 0)
 		{
 			transform.localScale = new Vector3(-1, 1, 1);
 		}
